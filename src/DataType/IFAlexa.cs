@@ -1,0 +1,10 @@
+namespace DataType
+{
+    /// <summary>
+    /// Has no members, so an instance carries no data at all.
+    /// </summary>
+    public class IFAlexa
+    {
+
+    }
+}

@@ -15,6 +15,7 @@ namespace DataType
             private string url;
             private string keywords;
             private string _SearchEngineHomePage;
+            private string _UrlForCheckKeywords;
             private string _SearchEngineName;
             private int ranking;
 
@@ -26,11 +27,7 @@ namespace DataType
 
             public string SearchEngineHomePage { get { return _SearchEngineHomePage; } set { _SearchEngineHomePage = value; } }
 
-            /// <summary>
-            /// Reads and writes the same field as SearchEngineHomePage, so setting either one
-            /// changes both, and whichever is assigned last wins.
-            /// </summary>
-            public string UrlForCheckKeywords { get { return _SearchEngineHomePage; } set { _SearchEngineHomePage = value; } }
+            public string UrlForCheckKeywords { get { return _UrlForCheckKeywords; } set { _UrlForCheckKeywords = value; } }
 
             public string SearchEngineName { get { return _SearchEngineName; } set { _SearchEngineName = value; } }
 

@@ -199,8 +199,7 @@ namespace Zalbeto.DataType
             InitGridLayOut(grid1);
             
             grid1.EndInit();
-            grid1.DataSource = vdt;
-            grid1.DataMember = vmember;
+            grid1.SetDataBinding(vdt, vmember);
         }
         
 

@@ -78,7 +78,17 @@ namespace BackEnd.Tests
             Assert.True(grid.IsSelected(1));
             Assert.False(grid.IsSelected(0));
             Assert.Null(GridStyle.getCurrentRow(new DataGrid()));
+
+            KeywordSet typed = new KeywordSet();
+            typed.Merge(table);
+            DataGrid typedGrid = new DataGrid();
+            form.Controls.Add(typedGrid);
+            typedGrid.SetDataBinding(typed, "send_keywords");
+            typedGrid.CurrentRowIndex = 1;
+            Assert.Same(typed.Tables[0].Rows[1], GridStyle.getCurrentRow(typedGrid));
         }
+
+        class KeywordSet : DataSet { }
 
         [Fact]
         public void ViewsAndTextBindingsFollowTheirRow()

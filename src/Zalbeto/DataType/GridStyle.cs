@@ -243,7 +243,7 @@ namespace Zalbeto.DataType
             {
                 // DataSet sources need DataMember to reach the right currency manager; others are
                 // looked up by source alone.
-                if (vGrid.DataSource.GetType().ToString().Equals("System.Data.DataSet"))
+                if (vGrid.DataSource is DataSet)
                 {
                     DataRowView drv1 =
                         (DataRowView)vGrid.BindingContext[vGrid.DataSource, vGrid.DataMember].Current;

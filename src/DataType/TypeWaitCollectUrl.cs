@@ -38,8 +38,7 @@ namespace DataType
             Index++;
             string Url = TypeWaitCollectUrlFormatString.Substring(Index, TypeWaitCollectUrlFormatString.Length - Index);
 
-            TypeWaitCollectUrl Rtn = new TypeWaitCollectUrl(CollectIndex, Url);
-            return Rtn;
+            return new TypeWaitCollectUrl(CollectIndex, Url);
         }
     }
 }

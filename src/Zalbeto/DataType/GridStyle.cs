@@ -237,8 +237,6 @@ namespace Zalbeto.DataType
         /// </summary>
         public static DataRow getCurrentRow(DataGrid vGrid)
         {
-            DataRow vtbrow = null;
-            
             try
             {
                 // DataSet sources need DataMember to reach the right currency manager; others are
@@ -248,7 +246,7 @@ namespace Zalbeto.DataType
                     DataRowView drv1 =
                         (DataRowView)vGrid.BindingContext[vGrid.DataSource, vGrid.DataMember].Current;
 
-                    vtbrow = drv1.Row;
+                    return drv1.Row;
 
                 }
                 else
@@ -257,9 +255,8 @@ namespace Zalbeto.DataType
                     DataRowView drv1 =
                         (DataRowView)vGrid.BindingContext[vGrid.DataSource].Current;
 
-                    vtbrow = drv1.Row;
+                    return drv1.Row;
                 }
-                return vtbrow;
             }
             catch
             {
@@ -269,17 +266,13 @@ namespace Zalbeto.DataType
         }
         public static DataRow getCurrentRowByView(DataGrid vGrid)
         {
-            DataRow vtbrow = null;
-            
             try
             {
                 
                 DataRowView drv1 =
                     (DataRowView)vGrid.BindingContext[vGrid.DataSource].Current;
 
-                vtbrow = drv1.Row;
-            
-                return vtbrow;
+                return drv1.Row;
             }
             catch
             {
@@ -293,17 +286,13 @@ namespace Zalbeto.DataType
         /// </summary>
         public static DataRow getCurrentRowByView(TextBox vText, DataView dv)
         {
-            DataRow vtbrow = null;
-            
             try
             {
                 DataRowView drv1 =
                     (DataRowView)vText.BindingContext[dv].Current;                
                     
 
-                vtbrow = drv1.Row;
-
-                return vtbrow;
+                return drv1.Row;
             }
             catch
             {

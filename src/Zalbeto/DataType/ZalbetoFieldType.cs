@@ -123,7 +123,7 @@ namespace Zalbeto.DataType
 		{
 			ArrayList ar=new System.Collections.ArrayList();
 			string strPrefix=tbl.Prefix;
-			int sViter;
+			int dashIndex;
 			// Prefix is split on "-" into an ordered list of PUBLIC sub-sections searched first to
 			// last; for example "A-B" gives ["A","B"]. A "-" at position 0 stops the split,
 			// leaving the rest as one item.
@@ -132,9 +132,9 @@ namespace Zalbeto.DataType
 				//按"-"切割取得列头割槽
 				while (strPrefix.IndexOf("-")>0)
 				{
-					sViter=strPrefix.IndexOf("-");
-					ar.Add(strPrefix.Substring(0,sViter));
-					strPrefix=strPrefix.Substring(sViter+1);
+					dashIndex=strPrefix.IndexOf("-");
+					ar.Add(strPrefix.Substring(0,dashIndex));
+					strPrefix=strPrefix.Substring(dashIndex+1);
 				}
 				ar.Add(strPrefix);
 			}
